@@ -339,8 +339,6 @@ namespace Options
                             }
                             Language = nb;
 
-                            Language = line.Substring(index + 12);
-
                             Console.WriteLine("Value: {0}", Language);
                         }
 

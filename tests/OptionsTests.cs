@@ -158,6 +158,13 @@ namespace Options.Tests
         }
 
         [Fact]
+        public void GetSystemValuesReadsTheLanguageUpToTheQuote()
+        {
+            Assert.True(Services.GetSystemValues());
+            Assert.Equal("English", Services.Language);
+        }
+
+        [Fact]
         public void ReadSystemValuesFailsWhenEitherHiddenFileIsMissing()
         {
             foreach (string name in new[] { HiddenName1, HiddenName2 })
