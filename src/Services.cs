@@ -157,7 +157,7 @@ namespace Options
                 if (!Directory.Exists(currentDirectory))
                 {
                     // Try to create the directory.
-                    DirectoryInfo di = Directory.CreateDirectory(currentDirectory);
+                    Directory.CreateDirectory(currentDirectory);
                 }
             }
             catch (Exception e)
